@@ -55,7 +55,7 @@ namespace WpfApplication28
 
     }//Item
 
-    public class MyButtonColumn : GridViewColumn
+    public class MyButtonColumn : Telerik.Windows.Controls.GridViewColumn
     {
         public override FrameworkElement CreateCellElement(Telerik.Windows.Controls.GridView.GridViewCell cell, object dataItem)
         {
