@@ -18,6 +18,7 @@ namespace WpfApplication28
             InitializeComponent();
 
             testGrid.ItemsSource = Item.Generate(10);
+            testGrid.Columns.Add(new MyButtonColumn());
 
         }
 
