@@ -61,20 +61,14 @@ namespace WpfApplication28
         public override FrameworkElement CreateCellElement(Telerik.Windows.Controls.GridView.GridViewCell cell, object dataItem)
         {
 
-            // Handlers are attached every time a cell element is created, so a reused cell gains
-            // another GotFocus handler each time and the focus code runs once per attachment.
-            cell.GotFocus += new RoutedEventHandler(cell_GotFocus);
-
             RadButton button = cell.Content as RadButton;
             if (button == null)
             {
                 button = new RadButton();
                 button.Content = "Button";
+                cell.GotFocus += new RoutedEventHandler(cell_GotFocus);
+                button.Click += new RoutedEventHandler(button_Click);
             }
-
-            // The same holds for Click: if an existing RadButton is reused, each creation adds
-            // another handler and one click shows the message that many times.
-            button.Click += new RoutedEventHandler(button_Click);
 
             return button;
         }//Public Override FrameWorkElement...
